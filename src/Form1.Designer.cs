@@ -5,15 +5,15 @@ namespace CrosshairApp
 {
     partial class Form1
     {
-        private TrackBar sliderSize = null;
-        private TrackBar sliderLineThickness = null;
-        private Button btnChangeColor = null;
-        private Button btnToggleCrosshair = null;
-        private ComboBox comboBoxShape = null;
-        private TextBox textBox1 = null;
-        private TextBox textBox2 = null;
-        private TextBox textBox3 = null;
-        private TextBox textBox4 = null;
+        private TrackBar sliderSize;
+        private TrackBar sliderLineThickness;
+        private Button btnChangeColor;
+        private Button btnToggleCrosshair;
+        private ComboBox comboBoxShape;
+        private TextBox textBox1;
+        private TextBox textBox2;
+        private TextBox textBox3;
+        private TextBox textBox4;
 
         private void InitializeComponent()
         {

@@ -6,7 +6,7 @@ namespace CrosshairApp
 {
     public partial class Form1 : Form
     {
-        private OverlayForm overlayForm = null;
+        private OverlayForm overlayForm;
         private bool isCrosshairVisible = true;
 
         public Form1()
